@@ -1,0 +1,7 @@
+namespace Contracts
+{
+    public interface IMp3
+    {
+        void PlaySound(string soundFile);
+    }
+}

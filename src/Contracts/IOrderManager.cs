@@ -1,0 +1,7 @@
+namespace Contracts
+{
+    public interface IOrderManager
+    {
+        void Process(Order order);
+    }
+}

@@ -1,0 +1,7 @@
+namespace Contracts
+{
+    public interface IRecorder
+    {
+        void Record();
+    }
+}
