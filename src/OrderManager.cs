@@ -10,7 +10,7 @@ namespace Services
         /// <summary>
         /// The order argument is never read; a null order still prints the same line.
         /// </summary>
-        public void Process(Contracts.Order order)
+        public void Process(Order order)
         {
             Console.WriteLine("OrderManager is processing order....");
         }
